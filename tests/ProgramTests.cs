@@ -12,7 +12,8 @@ public class ProgramTests
         var output = new StringWriter();
         Console.SetIn(new StringReader(input));
         Console.SetOut(output);
-        Assembly.Load(program).EntryPoint!.Invoke(null, new object[] { Array.Empty<string>() });
+        var main = Task.Run(() => Assembly.Load(program).EntryPoint!.Invoke(null, new object[] { Array.Empty<string>() }));
+        Assert.True(main.Wait(TimeSpan.FromSeconds(10)), program + " did not end");
         return output.ToString();
     }
 
@@ -49,6 +50,7 @@ public class ProgramTests
     [InlineData("034_part", "2\n3\n", "Summe: 5")]
     // The other branches and error paths.
     [InlineData("001_part", "1000000\n5\n", "Willkommen im Club der Millionäre!")]
+    [InlineData("001_part", "1000\n0\n", "So wirst du nie Millionär!")]
     [InlineData("004_part", "7\n0\n/\n", "Division durch null")]
     [InlineData("022_part", "7\n0\n/\n", "Division durch null")]
     [InlineData("022_part", "sieben\n2\n+\n", "Irgendwas stimmt nicht!")]

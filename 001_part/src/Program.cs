@@ -20,12 +20,17 @@ class Program
 
         int Jahre = 0;
 
-        // A zero or negative rate never grows a balance below one million, so this loop never
-        // ends.
+        // A balance that does not grow (zero or negative rate or amount) never reaches one
+        // million, so the loop stops there.
         while (Zins < 1000000.0f)
         {
             // Zinssatz is a percentage: 5 on 1000 adds 50 per year.
             investment = (Zins * Zinssatz) / 100.0f;
+            if (Zins + investment <= Zins)
+            {
+                Console.WriteLine("So wirst du nie Millionär!");
+                return;
+            }
             Zins = Zins + investment;
             Jahre = Jahre + 1;
         }
