@@ -52,6 +52,7 @@ public class ProgramTests
     [InlineData("001_part", "1000000\n5\n", "Willkommen im Club der Millionäre!")]
     [InlineData("001_part", "1000\n0\n", "So wirst du nie Millionär!")]
     [InlineData("004_part", "7\n0\n/\n", "Division durch null")]
+    [InlineData("011_part", "7\n0\n/\n", "Division durch null")]
     [InlineData("022_part", "7\n0\n/\n", "Division durch null")]
     [InlineData("022_part", "sieben\n2\n+\n", "Irgendwas stimmt nicht!")]
     [InlineData("007_part", "sieben\n", "Das war wohl nix!")]

@@ -31,8 +31,13 @@ class Program
         if (eingabe3 == "*")
             ergebnis = zahl1 * zahl2;
 
-        // Integer division truncates toward zero, so 7 / 2 gives 3; a second number of 0 throws
-        // DivideByZeroException.
+        // Integer division truncates toward zero, so 7 / 2 gives 3; a second number of 0 has no
+        // result.
+        if (eingabe3 == "/" && zahl2 == 0)
+        {
+            Console.WriteLine("Division durch null");
+            return;
+        }
         if (eingabe3 == "/")
             ergebnis = zahl1 / zahl2;
 
