@@ -96,23 +96,18 @@ public class ProgramTests
         Assert.Contains("500 ist " + verdict + "\n", output);
     }
 
-    [Fact]
-    public void FullDrawListsAll49BallsInOrder()
-    {
-        var expected = string.Concat(Enumerable.Range(1, 49).Select(i => i + ". Ziehung: " + i + "\n"));
-        Assert.Equal(expected, Run("008_part", ""));
-    }
-
     [Theory]
-    [InlineData("014_Lotto1", false)]
-    [InlineData("026_part", true)]
-    public void LottoDrawsSixNumbersFrom1To49(string program, bool distinct)
+    [InlineData("008_part", true, true)]
+    [InlineData("014_Lotto1", false, false)]
+    [InlineData("026_part", true, false)]
+    public void LottoDrawsSixNumbersFrom1To49(string program, bool distinct, bool sorted)
     {
         var draws = Regex.Matches(Run(program, ""), @"^(\d+)\. Ziehung: (\d+)$", RegexOptions.Multiline);
         Assert.Equal(Enumerable.Range(1, 6), draws.Select(m => int.Parse(m.Groups[1].Value)));
         var numbers = draws.Select(m => int.Parse(m.Groups[2].Value)).ToList();
         Assert.All(numbers, n => Assert.InRange(n, 1, 49));
         if (distinct) Assert.Equal(6, numbers.Distinct().Count());
+        if (sorted) Assert.Equal(numbers.Order(), numbers);
     }
 
     [Theory]

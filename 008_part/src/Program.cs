@@ -7,14 +7,14 @@ class Program
         Random zufallsgenerator = new Random();
 
         int[] kugeln = new int[50];
-        int[] ausgabe = new int[50];
+        int[] ausgabe = new int[7];
 
         for (int i = 1; i < kugeln.Length; i++)
         {
             kugeln[i] = 0;
         }
 
-        for (int i = 1; i <= 49; i++)
+        for (int i = 1; i <= 6; i++)
         {
             do
             {
@@ -27,7 +27,7 @@ class Program
             kugeln[ausgabe[i]] = 1;
         }
 
-        // The unused zero at index 0 sorts first, so indexes 1 to 49 keep the drawn numbers in
+        // The unused zero at index 0 sorts first, so indexes 1 to 6 keep the drawn numbers in
         // ascending order.
         Array.Sort(ausgabe);
 
