@@ -12,7 +12,7 @@ class Program
 {
     static void Main(string[] args)
     {
-        // Stays 0 for any operator other than + - * / and after division by zero.
+        // Stays 0 after division by zero.
         int erg = 0;  // Integer Zahl auf 0
         Console.Write("Gib eine Zahl ein: "); 
         string eins = Console.ReadLine(); // einlesen der 1. Eingabe
@@ -26,6 +26,7 @@ class Program
         // int.Parse throws FormatException on non-numeric input.
         int zahl2 = int.Parse(zwei);
 
+        if (sign != "+" && sign != "-" && sign != "*" && sign != "/") { Console.WriteLine("Unbekannter Operator"); return; }
         //Je nach operator zähle , subtrahier, multipliziere, oder teile
         if (sign == "+") erg = zahl1 + zahl2;
         if (sign == "-") erg = zahl1 - zahl2;

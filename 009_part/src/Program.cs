@@ -4,7 +4,7 @@ class Program
 {
     static void Main(string[] args)
     {
-        // Stays 0 when the operator matches none of the four cases.
+        // Set by one of the four operators below.
         float z = 0;
 
         Console.Write("Gib eine Zahl ein: ");
@@ -18,6 +18,11 @@ class Program
 
         float x = float.Parse(Zahl1);
         float y = float.Parse(Zahl2);
+        if (Operat != "+" && Operat != "-" && Operat != "*" && Operat != "/")
+        {
+            Console.WriteLine("Unbekannter Operator");
+            return;
+        }
 
         if (Operat == "+") z = x + y;
         if (Operat == "-") z = x - y;

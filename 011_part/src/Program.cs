@@ -20,6 +20,11 @@ class Program
         int zahl1 = int.Parse(eingabe1);
         int zahl2 = int.Parse(eingabe2);
 
+        if (eingabe3 != "+" && eingabe3 != "-" && eingabe3 != "*" && eingabe3 != "/")
+        {
+            Console.WriteLine("Unbekannter Operator");
+            return;
+        }
 
 
         if (eingabe3 == "+")

@@ -22,6 +22,7 @@ class Program
             // Float division by zero yields infinity rather than throwing, so it has to be checked
             // explicitly.
             if (c == "/"){ if (y != 0){ ergebnis = x / y; } else { message = "Division durch null"; } }
+            if (c != "+" && c != "-" && c != "*" && c != "/"){ message = "Unbekannter Operator"; }
 
         } catch { 
             message = "Irgendwas stimmt nicht!"; 
