@@ -21,7 +21,12 @@ internal class Program
       count++;
     }
 
-    // If "x" is entered first, count is zero and 0f/0 makes the average NaN.
+    // If "x" is entered first, there is no number to average.
+    if (count == 0)
+    {
+      Console.WriteLine("Keine Zahl eingegeben");
+      return;
+    }
     sum /= count;
 
     Console.WriteLine("Durchschnitt ist " + sum.ToString());
