@@ -6,13 +6,12 @@ class Program
     static void Main(string[] args)
     {
         string eingabe = "";
-        float investment = 0.0f;
+        float Zins = 0.0f;
 
         Console.WriteLine("Wie viel Geld willst du anlegen?");
         eingabe = Console.ReadLine();
-        // Despite its name, Zins holds the running balance, starting from the entered amount;
         // float.Parse throws on non-numeric input.
-        float Zins = float.Parse(eingabe);
+        float investment = float.Parse(eingabe);
 
         Console.WriteLine("Wie hoch soll der Zinssatz sein?");
         eingabe = Console.ReadLine();
@@ -22,16 +21,16 @@ class Program
 
         // A balance that does not grow (zero or negative rate or amount) never reaches one
         // million, so the loop stops there.
-        while (Zins < 1000000.0f)
+        while (investment < 1000000.0f)
         {
             // Zinssatz is a percentage: 5 on 1000 adds 50 per year.
-            investment = (Zins * Zinssatz) / 100.0f;
-            if (Zins + investment <= Zins)
+            Zins = (investment * Zinssatz) / 100.0f;
+            if (investment + Zins <= investment)
             {
                 Console.WriteLine("So wirst du nie Millionär!");
                 return;
             }
-            Zins = Zins + investment;
+            investment = investment + Zins;
             Jahre = Jahre + 1;
         }
 
