@@ -7,18 +7,18 @@ class Program
         var r = new Random();
         // Upper bound is exclusive, so the number lies in 1..999; a guess of 1000 is always too
         // large.
-        var r1 = r.Next(1, 1000);
+        var zahl = r.Next(1, 1000);
         Console.Write("Rate mal: ");
         var eingabestring = Console.ReadLine();
         // Throws on null, non-numeric or out-of-range input; the game then ends without output.
         var eingabe = int.Parse(eingabestring);
-        if (eingabe < r1)
+        if (eingabe < zahl)
             eingabestring += " ist zu klein";
-        if (eingabe > r1)
+        if (eingabe > zahl)
             eingabestring += " ist zu groß";
-        if (eingabe == r1)
+        if (eingabe == zahl)
             eingabestring += " ist richtig!";
         Console.WriteLine(eingabestring);
-        Console.WriteLine("Die Zahl ist " + r1);
+        Console.WriteLine("Die Zahl ist " + zahl);
     }
 }
