@@ -8,8 +8,4 @@ internal class Program
         // Blocks until Enter; on end of input it returns null.
         Console.ReadLine();
     }
-
-    public Program()
-    {
-    }
 }
