@@ -21,5 +21,5 @@ static float Mittelwert(int Max)
 { 
     // Summe(Max) divided by Max, e.g. Max 4 gives 10 / 4 = 2.5; float division avoids truncating
     // to 2.
-    return (float)Summe(Max) / (float)Max;
+    return (float)Summe(Max) / Max;
 }
